@@ -407,6 +407,9 @@ namespace SuperSudoku
             // 
             // statusStrip1
             // 
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripStatusLabel1,
+            this.progBarTimer});
             this.statusStrip1.Location = new System.Drawing.Point(0, 733);
             this.statusStrip1.Name = "statusStrip1";
             this.statusStrip1.Size = new System.Drawing.Size(1286, 22);
@@ -1229,6 +1232,7 @@ namespace SuperSudoku
             this.SetupCustomGroup_FormsPortion();
 
             Form1_ClientSizeChanged(null, null);
+            this.Shown += new System.EventHandler(this.Form1_ClientSizeChanged);
 
             iX = 0;
             iY = 0;
@@ -1252,6 +1256,9 @@ namespace SuperSudoku
                 dgv.Rows.Add(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
             }
 
+            // Mono begins editing on a typed key whatever the EditMode; a read-only grid is still set from code
+            dgv.ReadOnly = true;
+
             // Make sure grid fonts are set
             dgv.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dgv.DefaultCellStyle.Font = new Font("Arial", 15);
@@ -1265,6 +1272,10 @@ namespace SuperSudoku
             wh -= 10;
 
             wh = Convert.ToInt16(Math.Round((float)(wh - 3) / 9));
+
+            // A window that is minimized, or not yet shown under Mono, has no room for the grid
+            if (wh < dgv.Columns[0].MinimumWidth)
+                return;
 
             // Set width/height
             foreach (DataGridViewColumn dgvc in dgv.Columns)
@@ -1280,7 +1291,8 @@ namespace SuperSudoku
         }
         private void dgvFront_SelectionChanged(object sender, EventArgs e)
         {
-            if (!this.bParentLock)
+            // Mono raises SelectionChanged also while the old cell is deselected and none is selected
+            if (!this.bParentLock && this.dgvFront.SelectedCells.Count > 0)
             {
                 this.bParentLock = true;
 
@@ -1295,7 +1307,8 @@ namespace SuperSudoku
         }
         private void dgvSide_SelectionChanged(object sender, EventArgs e)
         {
-            if (!this.bParentLock)
+            // Mono raises SelectionChanged also while the old cell is deselected and none is selected
+            if (!this.bParentLock && this.dgvSide.SelectedCells.Count > 0)
             {
                 this.bParentLock = true;
                 this.dgvSide.Invalidate();
@@ -1309,7 +1322,8 @@ namespace SuperSudoku
         }
         private void dgvTop_SelectionChanged(object sender, EventArgs e)
         {
-            if (!this.bParentLock)
+            // Mono raises SelectionChanged also while the old cell is deselected and none is selected
+            if (!this.bParentLock && this.dgvTop.SelectedCells.Count > 0)
             {
                 this.bParentLock = true;
                 this.dgvTop.Invalidate();
