@@ -94,7 +94,7 @@ public class SudokuGroup
                         string sLine;
                         while ((sLine = sr.ReadLine()) != null)
                         {
-                            if (sLine.Length > 15 && sLine.Trim().Substring(0, 15) == "~~~~Start " + C + "~~~~")
+                            if (sLine.Length >= 15 && sLine.Trim().Substring(0, 15) == "~~~~Start " + C + "~~~~")
                             {
                                 break;
                             }
@@ -205,7 +205,8 @@ public class SudokuGroup
                 oGroupType = GroupType.Matrix;
                 break;
             default:
-                return CordsByGroupIndex_Custom(sGroup, iGroupIndex, iCellIndex);
+                // Custom groups are stored with one-based group and cell indexes.
+                return CordsByGroupIndex_Custom(sGroup, iGroupIndex + 1, (byte)(iCellIndex + 1));
         }
 
         if (oGroupType == GroupType.Line)
