@@ -2473,6 +2473,8 @@ namespace SuperSudoku
         private void newGameToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string sDesc;
+            // A fresh puzzle, as Open Puzzle makes: the last one's header would stop this one's being read
+            oPuzzle = new Sudoku3DPuzzle(this);
             this.oPuzzle.OpenRandomPuzzleOfFolder(System.AppDomain.CurrentDomain.BaseDirectory
                                                                 + @"puzzles\"
                                                               , out sDesc);

@@ -82,9 +82,13 @@ public class FormTests
     {
         using (Window w = new Window())
         {
-            w.Click("newGameToolStripMenuItem1");
+            // Another puzzle's header is not kept: its level once stopped the next header being read.
+            w.Open("Cube03_CustomX.s3d");
+            while (w.Puzzle.sFileName == "Cube03_CustomX")
+                w.Click("newGameToolStripMenuItem1");
             string sDesc = w.Get<Label>("labelPuzzleDesc").Text;
-            Assert.StartsWith("Author: Project puzzles\nDesc: Cube ", sDesc);
+            Assert.StartsWith("Author: Project puzzles\nDesc: Cube " + (w.Puzzle.sFileName == "Cube01" ? "one" : "two") + "\n", sDesc);
+            Assert.Equal(new[] { "R", "C", "D", "F", "T", "S" }, SudokuGroup.oaGroup_All);
             Assert.Contains("\nPublished: " + new DateTime(2026, 12, 13).ToShortDateString() + "\n", sDesc);
             int iGivens = w.Puzzle.oaPuzzle.Cast<PuzzleFocus>().Count(f => f.bGivenValue);
             Assert.InRange(iGivens, 40, 80);

@@ -76,6 +76,7 @@ sealed class Window : IDisposable
     public void Open(string sFile)
     {
         string sDesc;
+        typeof(Form_Sudoku).GetField("oPuzzle", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(oForm, new Sudoku3DPuzzle(oForm));
         Puzzle.OpenPuzzle(Path.Combine(sProgramFolder, "puzzles", sFile), out sDesc);
         Puzzle.UpdatePuzzleState(false);
         Call("UpdateGridData", "all");
