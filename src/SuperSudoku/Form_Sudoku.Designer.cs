@@ -1307,7 +1307,6 @@ namespace SuperSudoku
         }
         private void dgvSide_SelectionChanged(object sender, EventArgs e)
         {
-            // Mono raises SelectionChanged also while the old cell is deselected and none is selected
             if (!this.bParentLock && this.dgvSide.SelectedCells.Count > 0)
             {
                 this.bParentLock = true;
@@ -1322,7 +1321,6 @@ namespace SuperSudoku
         }
         private void dgvTop_SelectionChanged(object sender, EventArgs e)
         {
-            // Mono raises SelectionChanged also while the old cell is deselected and none is selected
             if (!this.bParentLock && this.dgvTop.SelectedCells.Count > 0)
             {
                 this.bParentLock = true;
