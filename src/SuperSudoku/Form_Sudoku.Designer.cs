@@ -2452,19 +2452,19 @@ namespace SuperSudoku
 
             if (Sudoku3DPuzzle.bAuthorMode)
             {
-                this.saveToolStripMenuItem.Text = "Save Design";
+                this.saveProgressToolStripMenuItem.Text = "Save Design";
                 this.labelSolver.Text = "Author mode has been turned on.  Use space bar to toggle a cell as being a given value for the puzzle.  A cell without a value can't be turned into a given value.\nNote that \"s\" is a shortcut key to solve the puzzle, and \"r\" will reset all non-given values before also solving the puzzle.";
 
-                this.solveToolStripMenuItem.ShortcutKeyDisplayString = "s";
-                this.resetAndSolveToolStripMenuItem.ShortcutKeyDisplayString = "r";
+                this.solve3StepToolStripMenuItem.ShortcutKeyDisplayString = "s";
+                this.resetAndSolveToolStripMenuItem1.ShortcutKeyDisplayString = "r";
             }
             else
             {
                 this.labelSolver.Text = "Author mode turned off.";
 
-                this.saveToolStripMenuItem.Text = "Save Progress";
-                this.solveToolStripMenuItem.ShortcutKeyDisplayString = string.Empty;
-                this.resetAndSolveToolStripMenuItem.ShortcutKeyDisplayString = string.Empty;
+                this.saveProgressToolStripMenuItem.Text = "Save Progress";
+                this.solve3StepToolStripMenuItem.ShortcutKeyDisplayString = string.Empty;
+                this.resetAndSolveToolStripMenuItem1.ShortcutKeyDisplayString = string.Empty;
             }
         }
 

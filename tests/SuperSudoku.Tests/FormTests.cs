@@ -249,6 +249,7 @@ public class FormTests
             Directory.SetCurrentDirectory(sFolder);
             w.Click("authorModeToolStripMenuItem");
             Assert.True(Sudoku3DPuzzle.bAuthorMode);
+            Assert.Equal("Save Design", w.Get<ToolStripMenuItem>("saveProgressToolStripMenuItem").Text);
             w.Select(2, 1);
             w.Key(Keys.D6);
             w.Key(Keys.Space);
@@ -276,6 +277,7 @@ public class FormTests
 
             w.Click("authorModeToolStripMenuItem");
             Assert.False(Sudoku3DPuzzle.bAuthorMode);
+            Assert.Equal("Save Progress", w.Get<ToolStripMenuItem>("saveProgressToolStripMenuItem").Text);
             Assert.Equal("Author mode turned off.", w.SolverText);
         }
     }
