@@ -54,10 +54,13 @@ public class FormTests
             Assert.Equal("7", w.Get<Label>("lblSmallGrid_0_2_2").Text);
             Assert.Equal("", w.Get<Label>("lblSmallGrid_0_0_0").Text);
 
-            // Arrow keys and clicks in the side grid move the front grid's slice.
+            // An arrow key moves the other grids too, and a cell of the side grid moves the front
+            // grid's slice.
+            w.Key(Keys.Right);
+            Assert.Equal(new Point(5, 0), w.Top.CurrentCellAddress);
             w.Side.CurrentCell = w.Side[6, 2];
-            Assert.Equal(new Point(4, 2), w.Front.CurrentCellAddress);
-            Assert.StartsWith("xyz[5,3,7]", w.Status);
+            Assert.Equal(new Point(5, 2), w.Front.CurrentCellAddress);
+            Assert.StartsWith("xyz[6,3,7]", w.Status);
         }
     }
 

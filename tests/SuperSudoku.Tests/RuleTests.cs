@@ -73,7 +73,7 @@ public class RuleTests
         Assert.Equal(new byte[] { 7, 4, 0 }, SudokuGroup.CordsByGroupIndex("F", 5, 4));
         Assert.Equal(new byte[] { 0, 4, 7 }, SudokuGroup.CordsByGroupIndex("S", 5, 4));
         Assert.Equal(new byte[] { 4, 0, 7 }, SudokuGroup.CordsByGroupIndex("T", 5, 4));
-        Assert.Equal(new byte[] { 2, 13 % 9, 1 }, SudokuGroup.CordsByGroupIndex("R", 13, 2));
+        Assert.Equal(new byte[] { 2, 4, 1 }, SudokuGroup.CordsByGroupIndex("R", 13, 2));
         Assert.Equal(new byte[] { 4, 2, 1 }, SudokuGroup.CordsByGroupIndex("C", 13, 2));
         Assert.Equal(new byte[] { 4, 1, 2 }, SudokuGroup.CordsByGroupIndex("D", 13, 2));
     }

@@ -17,7 +17,7 @@ sealed class Window : IDisposable
     static Window()
     {
         // A program's own domain under Mono has a BaseDirectory that ends in '/', to which New Game
-        // adds "puzzles"; xunit's test domain leaves that separator off.
+        // adds puzzles\; xunit's test domain leaves that separator off.
         AppDomainSetup oSetup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
         if (!oSetup.ApplicationBase.EndsWith("/"))
             oSetup.ApplicationBase += "/";
