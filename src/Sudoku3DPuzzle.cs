@@ -325,9 +325,8 @@ public class Sudoku3DPuzzle
     /// <summary> Shared logic for storing a parse line into our puzzle header.  </summary>
     private bool OpenPuzzle_ParseInfoLine( ref string sLine )
     {
-        // Once a level longer than two characters has been read, all later header lines are
-        // ignored, including #G group lines.
-        if ( sLevel.Length > 2 ) return true; //Manuel testing showed this happesn at least once in a file. 
+        // A header line too short to hold a key, such as a bare "#", is skipped.
+        if ( sLine.Length < 2 ) return true; //Manuel testing showed this happesn at least once in a file. 
         // The second character picks the field and the rest of the line is its value; unknown keys
         // are dropped silently.
         switch( sLine.Substring( 1, 1 ).ToUpper() )
@@ -539,6 +538,7 @@ public class Sudoku3DPuzzle
         if ( sSource.Trim().Length > 0 ) { sbFinalOutput.Append( "#S" ); sbFinalOutput.Append( sSource.Trim() ); sbFinalOutput.Append( "\n" ); }
         if ( sLevel.Trim().Length > 0 ) { sbFinalOutput.Append( "#L" ); sbFinalOutput.Append( sLevel.Trim() ); sbFinalOutput.Append( "\n" ); }
         if ( sSourceURL.Trim().Length > 0 ) { sbFinalOutput.Append( "#U" ); sbFinalOutput.Append( sSourceURL.Trim() ); sbFinalOutput.Append( "\n" ); }
+        sbFinalOutput.Append( "#G" ); sbFinalOutput.Append( string.Concat( SudokuGroup.oaGroup_All ) ); sbFinalOutput.Append( "\n" );
         sbFinalOutput.Append( "#PThis Super Sudoku 3D file was saved on " );sbFinalOutput.Append( DateTime.Now.ToShortDateString() );sbFinalOutput.Append( "\n" );
 
         string sTemp;
@@ -623,6 +623,9 @@ public class Sudoku3DPuzzle
         sbFinalOutput.Append( "#U" ); 
         sbFinalOutput.Append( sSourceURL.Trim() ); 
         sbFinalOutput.Append( "\n" ); 
+        sbFinalOutput.Append( "#G" );
+        sbFinalOutput.Append( string.Concat( SudokuGroup.oaGroup_All ) );
+        sbFinalOutput.Append( "\n" );
         sbFinalOutput.Append( "#PThis Super Sudoku 3D file was saved on " );
         sbFinalOutput.Append( DateTime.Now.ToShortDateString() );
         sbFinalOutput.Append( "\n" );

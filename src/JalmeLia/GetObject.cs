@@ -14,13 +14,14 @@ namespace JalmeLia
             return 0;
         }
 
-        /// <summary> The date the text holds, or DateTime.MinValue when it holds none. </summary>
+        /// <summary> The date the text holds, or 1970-01-01, the program's "no date", when it
+        /// holds none. </summary>
         public static DateTime DateTimeValue(string sValue)
         {
             DateTime dValue;
             if (DateTime.TryParse(sValue, out dValue))
                 return dValue;
-            return DateTime.MinValue;
+            return new DateTime(1970, 1, 1);
         }
     }
 }

@@ -2471,7 +2471,7 @@ namespace SuperSudoku
         private void newGameToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string sDesc;
-            // A fresh puzzle, as Open Puzzle makes: the last one's header would stop this one's being read
+            // A fresh puzzle, as Open Puzzle makes: the last one's header fields stay out of this one's description
             oPuzzle = new Sudoku3DPuzzle(this);
             this.oPuzzle.OpenRandomPuzzleOfFolder(System.AppDomain.CurrentDomain.BaseDirectory
                                                                 + @"puzzles\"

@@ -155,7 +155,7 @@ public class FormTests
     {
         using (Window w = new Window())
         {
-            w.Open("Cube02.s3d");
+            w.Open("Cube03_CustomX.s3d");
             string sFolder = TempFolder();
             Directory.SetCurrentDirectory(sFolder);
             int iBlank = Enumerable.Range(0, 81).First(i => !w.Puzzle.oaPuzzle[i % 9, i / 9, 0].bGivenValue);
@@ -164,12 +164,23 @@ public class FormTests
             w.Click("saveProgressToolStripMenuItem");
             Assert.Equal("Save successful.", w.Get<Label>("labelPuzzleDesc").Text);
             string sFile = Directory.GetFiles(sFolder).Single();
-            Assert.StartsWith("Cube02_Save_", Path.GetFileName(sFile));
+            Assert.StartsWith("Cube03_CustomX_Save_", Path.GetFileName(sFile));
             Assert.EndsWith("s.s3dx", sFile);
+            // Save Design keeps the custom groups too.
+            w.Click("authorModeToolStripMenuItem");
+            w.Click("saveProgressToolStripMenuItem");
+            string sDesign = Directory.GetFiles(sFolder, "Puzzle_Cube03_CustomX_*s.s3d").Single();
 
+            // Each file loads the custom groups back, from the program's folder.
+            Directory.SetCurrentDirectory(Window.sProgramFolder);
             Sudoku3DPuzzle oCopy = new Sudoku3DPuzzle(w.oForm);
             string sOutput;
+            SudokuGroup.SetupGroups("RCDFTS");
+            Assert.True(oCopy.OpenPuzzle(sDesign, out sOutput), sOutput);
+            Assert.Equal("RCDFTSX", string.Concat(SudokuGroup.oaGroup_All));
+            SudokuGroup.SetupGroups("RCDFTS");
             Assert.True(oCopy.OpenPuzzle(sFile, out sOutput), sOutput);
+            Assert.Equal("RCDFTSX", string.Concat(SudokuGroup.oaGroup_All));
             for (int i = 0; i < 729; i++)
             {
                 PuzzleFocus a = w.Puzzle.oaPuzzle[i % 9, i / 9 % 9, i / 81], b = oCopy.oaPuzzle[i % 9, i / 9 % 9, i / 81];

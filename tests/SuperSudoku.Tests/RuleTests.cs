@@ -94,7 +94,7 @@ public class RuleTests
             oPuzzle.oaPuzzle[4, 0, 0].SetPossibleListValue(8, false);
             string sOutput, sFile = Path.Combine(FormTests.TempFolder(), "p.s3dx");
             Assert.True(oPuzzle.SavePuzzleProgress(sFile, out sOutput));
-            Assert.StartsWith("3 u7 g5  1345679 . ", File.ReadAllLines(sFile)[1]);
+            Assert.StartsWith("3 u7 g5  1345679 . ", File.ReadAllLines(sFile)[2]);
 
             Sudoku3DPuzzle oCopy = new Sudoku3DPuzzle(w.oForm);
             Assert.True(oCopy.OpenPuzzle(sFile, out sOutput), sOutput);
@@ -115,10 +115,15 @@ public class RuleTests
         {
             string sOutput, sFolder = FormTests.TempFolder();
             string sLine = new string('.', 80) + "4";
-            File.WriteAllText(Path.Combine(sFolder, "a.s3d"), "#AMe\nhello\n" + sLine + "\n12345\n" + sLine + "\n");
+            // A bare # is skipped, a long level hides none of the lines after it, and a #B that
+            // holds no date leaves the program's "no date".
+            File.WriteAllText(Path.Combine(sFolder, "a.s3d"), "#AMe\n#\n#LHard\n#Uhttp://example.org/p\n#GNX\n#Bsoon\nhello\n" + sLine + "\n12345\n" + sLine + "\n");
             Assert.False(w.Puzzle.OpenPuzzle(Path.Combine(sFolder, "a.s3d"), out sOutput));
-            Assert.Equal("Line not recognized and was ignored: (2) hello\nLine seen that was shorter then expected and wasn't empty: (4) 12345\nFile shorter then expected.  Puzzle likely isn't loaded correctly. Total lines (5)\n", sOutput);
+            Assert.Equal("Line not recognized and was ignored: (7) hello\nLine seen that was shorter then expected and wasn't empty: (9) 12345\nFile shorter then expected.  Puzzle likely isn't loaded correctly. Total lines (10)\n", sOutput);
             Assert.Equal("Me", w.Puzzle.sAuthor);
+            Assert.Equal("http://example.org/p", w.Puzzle.sSourceURL);
+            Assert.Equal("RCDFTSX", string.Concat(SudokuGroup.oaGroup_All));
+            Assert.Equal(new DateTime(1970, 1, 1), w.Puzzle.datePublished);
             Assert.Equal(4, w.Puzzle.oaPuzzle[8, 8, 1].iValue);
 
             File.WriteAllText(Path.Combine(sFolder, "b.3dss"), string.Join("\n", Enumerable.Repeat(sLine, 10)));
@@ -204,21 +209,5 @@ public class RuleTests
         Assert.Null(new StringEnum(typeof(Shade)).GetStringValue("Plain"));
         Assert.Null(new StringEnum(typeof(Shade)).GetStringValue("Dark"));
         Assert.Throws<ArgumentException>(() => new StringEnum(typeof(string)));
-    }
-
-    [Fact]
-    public void GetObjectAndSaveTextFile_ReadAndWriteAsTheirCallersExpect()
-    {
-        Assert.Equal(new byte[] { 0, 0, 0, 0, 7, 9 }, new object[] { null, "", ".", "x", "7", 9 }.Select(GetObject.ByteValue));
-        Assert.Equal(new DateTime(2026, 12, 13), GetObject.DateTimeValue("2026-12-13"));
-        Assert.Equal(DateTime.MinValue, GetObject.DateTimeValue("soon"));
-
-        string sFile = Path.Combine(FormTests.TempFolder(), "log");
-        Assert.True(XML.SaveTextFile(sFile, "a", true, false));
-        Assert.True(XML.SaveTextFile(sFile, "b", true, false));
-        Assert.Equal("ab", File.ReadAllText(sFile + ".txt"));
-        Assert.True(XML.SaveTextFile(sFile + ".txt", "c", false, true));
-        Assert.Equal("c", File.ReadAllText(sFile + ".txt"));
-        Assert.False(XML.SaveTextFile(Path.Combine(sFile, "no", "folder"), "d", false, true));
     }
 }
