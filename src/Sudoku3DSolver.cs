@@ -425,7 +425,7 @@ class Sudoku3DSolver
 
     }
     /// <summary>
-    /// Writes every group's nine cell coordinates, zero-based, in the same "~~~~Start",
+    /// Writes every group's nine cell coordinates, one-based, in the same "~~~~Start",
     /// "-xyz[x,y,z]" and "~~~~End" layout that the custom group reader parses.
     /// </summary>
     public static void Debug_OutputAllValuesPerGroup()
@@ -452,11 +452,11 @@ class Sudoku3DSolver
                 {
                     iaCords = SudokuGroup.CordsByGroupIndex(SudokuGroup.oaGroup_All[I], J, K);
                     sb.Append("[");
-                    sb.Append(iaCords[0]);
+                    sb.Append(iaCords[0] + 1);
                     sb.Append(",");
-                    sb.Append(iaCords[1]);
+                    sb.Append(iaCords[1] + 1);
                     sb.Append(",");
-                    sb.Append(iaCords[2]);
+                    sb.Append(iaCords[2] + 1);
                     sb.Append("]");                   
                 }
             }

@@ -279,8 +279,8 @@ public class FormTests
             w.Click("saveProgressToolStripMenuItem");
             string[] saLines = File.ReadAllLines(Directory.GetFiles(sFolder, "Puzzle_*s.s3d").Single());
             Assert.Equal("#AUKN", saLines[0]);
-            Assert.Equal(new string('.', 11) + "6" + new string('.', 69), saLines[8]);
-            Assert.Equal(new string('.', 81), saLines[9]);
+            Assert.Equal(new string('.', 11) + "6" + new string('.', 69), saLines[9]);
+            Assert.Equal(new string('.', 81), saLines[10]);
 
             // s solves, r resets the values that are not given and solves.
             w.Key(Keys.S);
@@ -308,10 +308,11 @@ public class FormTests
             string[] saLines = File.ReadAllLines(Path.Combine(sFolder, "Debug_AllValuesPerGroup.txt"));
             Assert.Equal(new[] { "R", "C", "D", "F", "T", "S", "X" }, saLines.Where(s => s.StartsWith("~~~~Start ")).Select(s => s.Substring(10, 1)));
             Assert.Equal(6 * 81 + 9, saLines.Count(s => s.StartsWith("[")));
-            Assert.Contains("[R, 1]-xyz[0,1,0][1,1,0][2,1,0][3,1,0][4,1,0][5,1,0][6,1,0][7,1,0][8,1,0]", saLines);
-            // The custom groups are written zero-based, the first and the last one whole.
-            Assert.Contains("[X, 0]-xyz[7,1,3][7,6,3][7,5,3][0,1,3][0,6,3][0,5,3][4,1,3][4,6,3][4,5,3]", saLines);
-            Assert.Contains("[X, 8]-xyz[8,2,3][8,8,3][8,3,3][1,2,3][1,8,3][1,3,3][5,2,3][5,8,3][5,3,3]", saLines);
+            Assert.Contains("[R, 0]-xyz[1,1,1][2,1,1][3,1,1][4,1,1][5,1,1][6,1,1][7,1,1][8,1,1][9,1,1]", saLines);
+            // The coordinates are one-based, as customgroups.txt holds them.
+            Func<string, string> Cells = s => s.Substring(s.IndexOf("-xyz"));
+            Assert.Equal(File.ReadAllLines(Path.Combine(Window.sProgramFolder, "customgroups.txt")).Where(s => s.StartsWith("[X,")).Select(Cells),
+                         saLines.Where(s => s.StartsWith("[X,")).Select(Cells));
         }
     }
 
