@@ -85,7 +85,7 @@ public class FormTests
     {
         using (Window w = new Window())
         {
-            // Another puzzle's header is not kept: its level once stopped the next header being read.
+            // The last puzzle's header and groups are not kept.
             w.Open("Cube03_CustomX.s3d");
             while (w.Puzzle.sFileName == "Cube03_CustomX")
                 w.Click("newGameToolStripMenuItem1");
