@@ -134,6 +134,7 @@ class Sudoku3DSolver
                         }
                         else if (iCount == 0)
                         {
+                            ++iCellsRemaining;
                             oPuzzle.oaPuzzle[I, K, J].bConflict = true;
                             // A cell with no possible value makes the puzzle unsolvable from here,
                             // so the solver loop is told to stop after this cycle.

@@ -236,6 +236,22 @@ public class FormTests
         {
             w.Click("solve3StepToolStripMenuItem");
             Assert.StartsWith("\nSolver stats:\nStatus: Failed. 729 remaining ambiguous cells and 6561 remaining possible values.", w.SolverText);
+
+            // A cell emptied after the solve, whose value is then set in another cell of its row,
+            // has no possible value left: it still counts as remaining.
+            w.Open("Cube01.s3d");
+            w.Click("solve3StepToolStripMenuItem");
+            PuzzleFocus[,,] c = w.Puzzle.oaPuzzle;
+            int iA = Enumerable.Range(0, 9).First(x => !c[x, 0, 0].bGivenValue);
+            int iB = Enumerable.Range(iA + 1, 8 - iA).First(x => !c[x, 0, 0].bGivenValue);
+            byte iValue = c[iA, 0, 0].iValue;
+            w.Select(iA, 0);
+            w.Key(Keys.Delete);
+            w.Select(iB, 0);
+            w.Key(Keys.D0 + iValue);
+            w.Click("solve3StepToolStripMenuItem");
+            Assert.StartsWith("\nSolver stats:\nStatus: Failed. 1 remaining ambiguous cells", w.SolverText);
+            Assert.Equal("", w.Front[iA, 0].Value);
         }
     }
 
