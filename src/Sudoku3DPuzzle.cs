@@ -96,9 +96,8 @@ public class Sudoku3DPuzzle
         if ( sTokens.Length > 1 )
         {
             //Get the file extention end trip any tralling charaters.
-            string sExt = sTokens[sTokens.Length-1].ToString().Trim();
+            string sExt = sTokens[sTokens.Length-1].ToString().Trim().ToLower();
 
-            // The match is case-sensitive, so "S3D" falls back to the s3d default.
             switch( sExt )
             {
                 case "s3d":
@@ -174,6 +173,7 @@ public class Sudoku3DPuzzle
             }
 
         }
+        oSR.Dispose();
         // Exactly nine slices must have been read; fewer leaves part of the grid from before the
         // load.
         if ( iZ != 9 )
@@ -252,11 +252,11 @@ public class Sudoku3DPuzzle
             sbComments.Append( iLineNumber );
             sbComments.Append( ")\n" );
             sOutput = sbComments.ToString();
+            oSR.Dispose();
             return false;
         }
         else
         {
-            // The reader is disposed only on the success path.
             oSR.Dispose();
         }
             sOutput = sbComments.ToString();
@@ -415,6 +415,7 @@ public class Sudoku3DPuzzle
             sbComments.Append( iLineNumber );
             sbComments.Append( ")\n" );
             sOutput = sbComments.ToString();
+            oSR.Dispose();
             return false;
         }
         else
@@ -601,9 +602,7 @@ public class Sudoku3DPuzzle
         sbFinalOutput.Append( "\n" ); 
 
         sbFinalOutput.Append( "#C" );           
-        // The comment and level defaults depend on whether the author is blank, not on whether the
-        // comment or level is blank.
-        if ( sAuthor.Trim().Length == 0 ) sbFinalOutput.Append( "Puzzle created in Super Sudoku." );
+        if ( sComment.Trim().Length == 0 ) sbFinalOutput.Append( "Puzzle created in Super Sudoku." );
         else sbFinalOutput.Append( sComment.Trim() );
         sbFinalOutput.Append( "\n" ); 
 
@@ -616,7 +615,7 @@ public class Sudoku3DPuzzle
         sbFinalOutput.Append( "\n" );
 
         sbFinalOutput.Append( "#L" ); 
-        if ( sAuthor.Trim().Length == 0 ) sbFinalOutput.Append( "Unrated" );
+        if ( sLevel.Trim().Length == 0 ) sbFinalOutput.Append( "Unrated" );
         else sbFinalOutput.Append( sLevel.Trim() ); 
         sbFinalOutput.Append( "\n" ); 
 

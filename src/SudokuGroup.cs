@@ -86,9 +86,9 @@ public class SudokuGroup
                 // X~~~~" header for that letter.
                 default:
                     //+CUSTOMTYPE+                    
+                    using (System.IO.StreamReader sr = XML.OpenStreamReader("customgroups.txt"))
                     {
                         int iIndex = 0;
-                        System.IO.StreamReader sr = XML.OpenStreamReader("customgroups.txt");
 
                         //# move forward to CUSTOMTYPE declaration
                         string sLine;
@@ -104,7 +104,7 @@ public class SudokuGroup
                         while ((sLine = sr.ReadLine()) != null)
                         {
                             if (sLine.Trim().Length == 0 ||
-                               (sLine.Trim().Length > 2 && sLine.Trim() == "//"))
+                               (sLine.Trim().Length >= 2 && sLine.Trim().Substring(0, 2) == "//"))
                             {/* do nothing \\ empty line */}
                             else if (sLine.Length > 7 && sLine.Substring(0, 7) == "~~~~End")
                             {

@@ -2208,7 +2208,7 @@ namespace SuperSudoku
                 string[] sPTN = openFileDialog.FileName.Split('.');
                 if (sPTN.Length > 1)
                 {
-                    switch (sPTN[sPTN.Length - 1].ToString().Trim())
+                    switch (sPTN[sPTN.Length - 1].ToString().Trim().ToLower())
                     {
                         case "s3d":
                             pft = Sudoku3DPuzzle.PuzzleFileType.s3d;
