@@ -96,7 +96,7 @@ public class Sudoku3DPuzzle
         if ( sTokens.Length > 1 )
         {
             //Get the file extention end trip any tralling charaters.
-            string sExt = sTokens[sTokens.Length-1].ToString().Trim().ToLower();
+            string sExt = sTokens[sTokens.Length-1].Trim().ToLower();
 
             switch( sExt )
             {
@@ -136,7 +136,7 @@ public class Sudoku3DPuzzle
             case PuzzleFileType.s3d:
                 return OpenPuzzle_s3d( sFullFilePath, out sOutput );
             case PuzzleFileType._3dss:
-                return OpenPuzzle_ss3d( sFullFilePath, out sOutput );
+                return OpenPuzzle_3dss( sFullFilePath, out sOutput );
             case PuzzleFileType.s3dx:
                 return OpenPuzzle_s3dx( sFullFilePath, out sOutput );
             default:
@@ -147,7 +147,7 @@ public class Sudoku3DPuzzle
 
     /// <summary>  Opens old Super Sudoku 3d file.  Doen't use much information
     /// in the header and is strickly a 3d data file. </summary>
-    private bool OpenPuzzle_ss3d( string sFullFilePath, out string sOutput )
+    private bool OpenPuzzle_3dss( string sFullFilePath, out string sOutput )
     {
         ClearHistoryTable();
         StringBuilder sbComments = new StringBuilder();
@@ -719,15 +719,13 @@ public class Sudoku3DPuzzle
     /// possible value list. </summary>
     public bool UpdatePuzzleState( bool bFromSolver )
     {
-        for( byte z = 0; z < 9; z++ )
+        for( byte x = 0; x < 9; x++ )
         {
             for( byte y = 0; y < 9; y++ )
             {
-                for( byte x = 0; x < 9; x++ )
+                for( byte z = 0; z < 9; z++ )
                 {
-                    // The arguments go in as (z, y, x) while UpdatePuzzleState_Focus takes (x, y,
-                    // z); every cell is still visited once because all three loops cover 0 to 8.
-                    UpdatePuzzleState_Focus( z, y, x, bFromSolver );
+                    UpdatePuzzleState_Focus( x, y, z, bFromSolver );
                 }
             }
         }
