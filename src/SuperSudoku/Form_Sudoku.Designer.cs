@@ -1075,7 +1075,7 @@ namespace SuperSudoku
             this.MainMenuStrip = this.menuStrip;
             this.Name = "Form_Sudoku";
             this.Text = "Super Sudoku";
-            this.ClientSizeChanged += new System.EventHandler(this.Form1_ClientSizeChanged);
+            this.ClientSizeChanged += new System.EventHandler(this.Form_Sudoku_ClientSizeChanged);
             ((System.ComponentModel.ISupportInitialize)(this.dgvFront)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvTop)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvSide)).EndInit();
@@ -1223,16 +1223,16 @@ namespace SuperSudoku
             initialize_Grid(dgvSide);
             initialize_Grid(dgvTop);
 
-            this.splitOuterPuzzle.SplitterDistance = (int)(this.splitOuterPuzzle.Width / 2);
-            this.splitInnerPuzzleLeft.SplitterDistance = (int)(this.splitInnerPuzzleLeft.Height / 2);
-            this.splitInnerPuzzleRight.SplitterDistance = (int)(this.splitInnerPuzzleRight.Height / 2);
+            this.splitOuterPuzzle.SplitterDistance = this.splitOuterPuzzle.Width / 2;
+            this.splitInnerPuzzleLeft.SplitterDistance = this.splitInnerPuzzleLeft.Height / 2;
+            this.splitInnerPuzzleRight.SplitterDistance = this.splitInnerPuzzleRight.Height / 2;
 
             SudokuGroup.SetupGroups(string.Empty);
 
             this.SetupCustomGroup_FormsPortion();
 
-            Form1_ClientSizeChanged(null, null);
-            this.Shown += new System.EventHandler(this.Form1_ClientSizeChanged);
+            Form_Sudoku_ClientSizeChanged(null, null);
+            this.Shown += new System.EventHandler(this.Form_Sudoku_ClientSizeChanged);
 
             iX = 0;
             iY = 0;
@@ -1425,8 +1425,8 @@ namespace SuperSudoku
         private void dgv_KeyDown(object sender, KeyEventArgs e)
         {
             DataGridView dgvSender = (DataGridView)sender;
-            byte bOldValue = JalmeLia.GetObject.ByteValue(dgvSender.SelectedCells[0].Value);
-            byte bNewValue = bOldValue;
+            byte iOldValue = JalmeLia.GetObject.ByteValue(dgvSender.SelectedCells[0].Value);
+            byte iNewValue = iOldValue;
 
             e.Handled = true;
             switch (e.KeyData)
@@ -1436,60 +1436,60 @@ namespace SuperSudoku
                 case Keys.NumPad0:
                 case Keys.D0:
                 case Keys.BrowserStop:
-                    bNewValue = 0;
+                    iNewValue = 0;
                     break;
                 case Keys.NumPad1:
                 case Keys.D1:
-                    bNewValue = 1;
+                    iNewValue = 1;
                     break;
                 case Keys.NumPad2:
                 case Keys.D2:
-                    bNewValue = 2;
+                    iNewValue = 2;
                     break;
                 case Keys.NumPad3:
                 case Keys.D3:
-                    bNewValue = 3;
+                    iNewValue = 3;
                     break;
                 case Keys.NumPad4:
                 case Keys.D4:
-                    bNewValue = 4;
+                    iNewValue = 4;
                     break;
                 case Keys.NumPad5:
                 case Keys.D5:
-                    bNewValue = 5;
+                    iNewValue = 5;
                     break;
                 case Keys.NumPad6:
                 case Keys.D6:
-                    bNewValue = 6;
+                    iNewValue = 6;
                     break;
                 case Keys.NumPad7:
                 case Keys.D7:
-                    bNewValue = 7;
+                    iNewValue = 7;
                     break;
                 case Keys.NumPad8:
                 case Keys.D8:
-                    bNewValue = 8;
+                    iNewValue = 8;
                     break;
                 case Keys.NumPad9:
                 case Keys.D9:
-                    bNewValue = 9;
+                    iNewValue = 9;
                     break;
                 case Keys.Prior:
                 case Keys.U:
                 case Keys.Add:
                 case Keys.BrowserForward:
-                    bNewValue = JalmeLia.GetObject.ByteValue(dgvSender.SelectedCells[0].Value);
-                    bNewValue++;
-                    bNewValue = Math.Min(bNewValue, (byte)9);
+                    iNewValue = JalmeLia.GetObject.ByteValue(dgvSender.SelectedCells[0].Value);
+                    iNewValue++;
+                    iNewValue = Math.Min(iNewValue, (byte)9);
                     break;
                 case Keys.Next:
                 case Keys.D:
                 case Keys.Subtract:
                 case Keys.BrowserBack:
-                    bNewValue = JalmeLia.GetObject.ByteValue(dgvSender.SelectedCells[0].Value);
-                    if (bNewValue > 0)
-                        bNewValue--;
-                    bNewValue = Math.Max(bNewValue, (byte)1);
+                    iNewValue = JalmeLia.GetObject.ByteValue(dgvSender.SelectedCells[0].Value);
+                    if (iNewValue > 0)
+                        iNewValue--;
+                    iNewValue = Math.Max(iNewValue, (byte)1);
                     break;
                 case Keys.Space:
                     if (!Sudoku3DPuzzle.bAuthorMode)
@@ -1498,17 +1498,17 @@ namespace SuperSudoku
                         return;
                     }
 
-                    bNewValue = JalmeLia.GetObject.ByteValue(dgvSender.SelectedCells[0].Value);
+                    iNewValue = JalmeLia.GetObject.ByteValue(dgvSender.SelectedCells[0].Value);
 
                     if (oPuzzle.oaPuzzle[iX, iY, iZ].bGivenValue)
                     {
-                        this.oPuzzle.SetPuzzleValue(this.iX, this.iY, this.iZ, bNewValue, Sudoku3DPuzzle.PuzzleValueType.User);
+                        this.oPuzzle.SetPuzzleValue(this.iX, this.iY, this.iZ, iNewValue, Sudoku3DPuzzle.PuzzleValueType.User);
                     }
                     else
                     {
-                        if (bNewValue > 0)
+                        if (iNewValue > 0)
                         {
-                            this.oPuzzle.SetPuzzleValue(this.iX, this.iY, this.iZ, bNewValue, Sudoku3DPuzzle.PuzzleValueType.Answer);
+                            this.oPuzzle.SetPuzzleValue(this.iX, this.iY, this.iZ, iNewValue, Sudoku3DPuzzle.PuzzleValueType.Answer);
                         }
                     }
 
@@ -1538,12 +1538,12 @@ namespace SuperSudoku
             }
 
 
-            if (bOldValue != bNewValue)
+            if (iOldValue != iNewValue)
             {
-                bool bSetResult = this.oPuzzle.SetPuzzleValue(this.iX, this.iY, this.iZ, bNewValue, Sudoku3DPuzzle.PuzzleValueType.User);
+                bool bSetResult = this.oPuzzle.SetPuzzleValue(this.iX, this.iY, this.iZ, iNewValue, Sudoku3DPuzzle.PuzzleValueType.User);
                 if (bSetResult)
                 {
-                    if (bNewValue > 0)
+                    if (iNewValue > 0)
                         this.oPuzzle.oaPuzzle[iX, iY, iZ].bUserSolution = true;
                     else
                         this.oPuzzle.oaPuzzle[iX, iY, iZ].bUserSolution = false;
@@ -1626,8 +1626,6 @@ namespace SuperSudoku
         }
         private void UpdateGridData(string sTarget)
         {
-            string s = string.Empty;
-
             DataGridView dgv;
             int iColumn, iRow;
 
@@ -1762,45 +1760,40 @@ namespace SuperSudoku
             dgv.ResumeLayout();
 
             // Update grid selects
-            // Get Group (beginning X, Y, Z coordinates)
-            iRow = (Convert.ToInt16(Math.Floor((decimal)(iX / 3))) * 3) + 1;
-            iColumn = (Convert.ToInt16(Math.Floor((decimal)(iY / 3))) * 3) + 1;
-            int j = (Convert.ToInt16(Math.Floor((decimal)(iZ / 3))) * 3) + 1;
+            // Get Group (centre X, Y, Z coordinates)
+            int iCenterX = (iX / 3 * 3) + 1;
+            int iCenterY = (iY / 3 * 3) + 1;
+            int iCenterZ = (iZ / 3 * 3) + 1;
 
-            lblSmallGrid_0_0_0.Text = PuzzleLocationToDisplay((iRow - 1), (iColumn - 1), (j - 1));
-            lblSmallGrid_0_0_1.Text = PuzzleLocationToDisplay(iRow, (iColumn - 1), (j - 1));
-            lblSmallGrid_0_0_2.Text = PuzzleLocationToDisplay((iRow + 1), (iColumn - 1), (j - 1));
-            lblSmallGrid_0_1_0.Text = PuzzleLocationToDisplay((iRow - 1), (iColumn - 1), j);
-            lblSmallGrid_0_1_1.Text = PuzzleLocationToDisplay(iRow, (iColumn - 1), j);
-            lblSmallGrid_0_1_2.Text = PuzzleLocationToDisplay((iRow + 1), (iColumn - 1), j);
-            lblSmallGrid_0_2_0.Text = PuzzleLocationToDisplay((iRow - 1), (iColumn - 1), (j + 1));
-            lblSmallGrid_0_2_1.Text = PuzzleLocationToDisplay(iRow, (iColumn - 1), (j + 1));
-            lblSmallGrid_0_2_2.Text = PuzzleLocationToDisplay((iRow + 1), (iColumn - 1), (j + 1));
+            lblSmallGrid_0_0_0.Text = PuzzleLocationToDisplay((iCenterX - 1), (iCenterY - 1), (iCenterZ - 1));
+            lblSmallGrid_0_0_1.Text = PuzzleLocationToDisplay(iCenterX, (iCenterY - 1), (iCenterZ - 1));
+            lblSmallGrid_0_0_2.Text = PuzzleLocationToDisplay((iCenterX + 1), (iCenterY - 1), (iCenterZ - 1));
+            lblSmallGrid_0_1_0.Text = PuzzleLocationToDisplay((iCenterX - 1), (iCenterY - 1), iCenterZ);
+            lblSmallGrid_0_1_1.Text = PuzzleLocationToDisplay(iCenterX, (iCenterY - 1), iCenterZ);
+            lblSmallGrid_0_1_2.Text = PuzzleLocationToDisplay((iCenterX + 1), (iCenterY - 1), iCenterZ);
+            lblSmallGrid_0_2_0.Text = PuzzleLocationToDisplay((iCenterX - 1), (iCenterY - 1), (iCenterZ + 1));
+            lblSmallGrid_0_2_1.Text = PuzzleLocationToDisplay(iCenterX, (iCenterY - 1), (iCenterZ + 1));
+            lblSmallGrid_0_2_2.Text = PuzzleLocationToDisplay((iCenterX + 1), (iCenterY - 1), (iCenterZ + 1));
 
-            lblSmallGrid_1_0_0.Text = PuzzleLocationToDisplay((iRow - 1), iColumn, (j - 1));
-            lblSmallGrid_1_0_1.Text = PuzzleLocationToDisplay(iRow, iColumn, (j - 1));
-            lblSmallGrid_1_0_2.Text = PuzzleLocationToDisplay((iRow + 1), iColumn, (j - 1));
-            lblSmallGrid_1_1_0.Text = PuzzleLocationToDisplay((iRow - 1), iColumn, j);
-            lblSmallGrid_1_1_1.Text = PuzzleLocationToDisplay(iRow, iColumn, j);
-            lblSmallGrid_1_1_2.Text = PuzzleLocationToDisplay((iRow + 1), iColumn, j);
-            lblSmallGrid_1_2_0.Text = PuzzleLocationToDisplay((iRow - 1), iColumn, (j + 1));
-            lblSmallGrid_1_2_1.Text = PuzzleLocationToDisplay(iRow, iColumn, (j + 1));
-            lblSmallGrid_1_2_2.Text = PuzzleLocationToDisplay((iRow + 1), iColumn, (j + 1));
+            lblSmallGrid_1_0_0.Text = PuzzleLocationToDisplay((iCenterX - 1), iCenterY, (iCenterZ - 1));
+            lblSmallGrid_1_0_1.Text = PuzzleLocationToDisplay(iCenterX, iCenterY, (iCenterZ - 1));
+            lblSmallGrid_1_0_2.Text = PuzzleLocationToDisplay((iCenterX + 1), iCenterY, (iCenterZ - 1));
+            lblSmallGrid_1_1_0.Text = PuzzleLocationToDisplay((iCenterX - 1), iCenterY, iCenterZ);
+            lblSmallGrid_1_1_1.Text = PuzzleLocationToDisplay(iCenterX, iCenterY, iCenterZ);
+            lblSmallGrid_1_1_2.Text = PuzzleLocationToDisplay((iCenterX + 1), iCenterY, iCenterZ);
+            lblSmallGrid_1_2_0.Text = PuzzleLocationToDisplay((iCenterX - 1), iCenterY, (iCenterZ + 1));
+            lblSmallGrid_1_2_1.Text = PuzzleLocationToDisplay(iCenterX, iCenterY, (iCenterZ + 1));
+            lblSmallGrid_1_2_2.Text = PuzzleLocationToDisplay((iCenterX + 1), iCenterY, (iCenterZ + 1));
 
-            lblSmallGrid_2_0_0.Text = PuzzleLocationToDisplay((iRow - 1), (iColumn + 1), (j - 1));
-            lblSmallGrid_2_0_1.Text = PuzzleLocationToDisplay(iRow, (iColumn + 1), (j - 1));
-            lblSmallGrid_2_0_2.Text = PuzzleLocationToDisplay((iRow + 1), (iColumn + 1), (j - 1));
-            lblSmallGrid_2_1_0.Text = PuzzleLocationToDisplay((iRow - 1), (iColumn + 1), j);
-            lblSmallGrid_2_1_1.Text = PuzzleLocationToDisplay(iRow, (iColumn + 1), j);
-            lblSmallGrid_2_1_2.Text = PuzzleLocationToDisplay((iRow + 1), (iColumn + 1), j);
-            lblSmallGrid_2_2_0.Text = PuzzleLocationToDisplay((iRow - 1), (iColumn + 1), (j + 1));
-            lblSmallGrid_2_2_1.Text = PuzzleLocationToDisplay(iRow, (iColumn + 1), (j + 1));
-            lblSmallGrid_2_2_2.Text = PuzzleLocationToDisplay((iRow + 1), (iColumn + 1), (j + 1));
-
-            iRow = (this.iX % 3);
-            iColumn = (this.iY % 3);
-            j = (this.iZ % 3);
-
+            lblSmallGrid_2_0_0.Text = PuzzleLocationToDisplay((iCenterX - 1), (iCenterY + 1), (iCenterZ - 1));
+            lblSmallGrid_2_0_1.Text = PuzzleLocationToDisplay(iCenterX, (iCenterY + 1), (iCenterZ - 1));
+            lblSmallGrid_2_0_2.Text = PuzzleLocationToDisplay((iCenterX + 1), (iCenterY + 1), (iCenterZ - 1));
+            lblSmallGrid_2_1_0.Text = PuzzleLocationToDisplay((iCenterX - 1), (iCenterY + 1), iCenterZ);
+            lblSmallGrid_2_1_1.Text = PuzzleLocationToDisplay(iCenterX, (iCenterY + 1), iCenterZ);
+            lblSmallGrid_2_1_2.Text = PuzzleLocationToDisplay((iCenterX + 1), (iCenterY + 1), iCenterZ);
+            lblSmallGrid_2_2_0.Text = PuzzleLocationToDisplay((iCenterX - 1), (iCenterY + 1), (iCenterZ + 1));
+            lblSmallGrid_2_2_1.Text = PuzzleLocationToDisplay(iCenterX, (iCenterY + 1), (iCenterZ + 1));
+            lblSmallGrid_2_2_2.Text = PuzzleLocationToDisplay((iCenterX + 1), (iCenterY + 1), (iCenterZ + 1));
         }
         private string PuzzleLocationToDisplay(int _iX, int _iY, int _iZ)
         {
@@ -1955,9 +1948,9 @@ namespace SuperSudoku
             Rectangle rPuzzleGroup;
             Point pLocation = new Point(0, 0);
 
-            Pen pBlackBox = new Pen(this.oSettings.ColorTop, oSettings.iMatrixPenWidth);
+            Pen penBox = new Pen(this.oSettings.ColorTop, oSettings.iMatrixPenWidth);
 
-            dgv_Paint(sender, e, pBlackBox);
+            dgv_Paint(sender, e, penBox);
 
             if (this.oSettings.bSelection_MatrixHighlight)
             {
@@ -1969,31 +1962,31 @@ namespace SuperSudoku
 
                 rPuzzleGroup = new Rectangle(pLocation, szRectangle);
 
-                pBlackBox = new Pen(this.oSettings.ColorSelection_Matrix, oSettings.iMatrixPenWidth);
+                penBox = new Pen(this.oSettings.ColorSelection_Matrix, oSettings.iMatrixPenWidth);
 
-                e.Graphics.DrawRectangle(pBlackBox, rPuzzleGroup);
+                e.Graphics.DrawRectangle(penBox, rPuzzleGroup);
             }
 
             // Draw Z (Green) - Front
             pLocation = new Point(0, 0);
             szRectangle = new Size(oSettings.iColumnWidth * 9, oSettings.iRowHeight);
-            pBlackBox = new Pen(this.oSettings.ColorFront, oSettings.iPuzzleAssociatePenWidth);
+            penBox = new Pen(this.oSettings.ColorFront, oSettings.iPuzzleAssociatePenWidth);
             pLocation.X = 0;
             pLocation.Y = this.iZ * oSettings.iRowHeight;
 
             rPuzzleGroup = new Rectangle(pLocation, szRectangle);
 
-            e.Graphics.DrawRectangle(pBlackBox, rPuzzleGroup);
+            e.Graphics.DrawRectangle(penBox, rPuzzleGroup);
 
             // Draw X (Red) - Side
             szRectangle = new Size(oSettings.iColumnWidth, oSettings.iRowHeight * 9);
-            pBlackBox = new Pen(this.oSettings.ColorSide, oSettings.iPuzzleAssociatePenWidth);
+            penBox = new Pen(this.oSettings.ColorSide, oSettings.iPuzzleAssociatePenWidth);
             pLocation.X = (this.iX * oSettings.iColumnWidth);
             pLocation.Y = 0;
 
             rPuzzleGroup = new Rectangle(pLocation, szRectangle);
 
-            e.Graphics.DrawRectangle(pBlackBox, rPuzzleGroup);
+            e.Graphics.DrawRectangle(penBox, rPuzzleGroup);
 
             // Draw Selection Cell
             pLocation.X = (this.iX * oSettings.iColumnWidth);
@@ -2004,11 +1997,11 @@ namespace SuperSudoku
             rPuzzleGroup = new Rectangle(pLocation, szRectangle);
 
             if (this.dgvTop.Focused)
-                pBlackBox = new Pen(this.oSettings.ColorSelection, oSettings.iSelectionSquarePenWidth);
+                penBox = new Pen(this.oSettings.ColorSelection, oSettings.iSelectionSquarePenWidth);
             else
-                pBlackBox = new Pen(this.oSettings.ColorSelection_OffGrid, oSettings.iSelectionSquarePenWidth);
+                penBox = new Pen(this.oSettings.ColorSelection_OffGrid, oSettings.iSelectionSquarePenWidth);
 
-            e.Graphics.DrawRectangle(pBlackBox, rPuzzleGroup);
+            e.Graphics.DrawRectangle(penBox, rPuzzleGroup);
 
         }
         private void dgv_Paint(object sender, PaintEventArgs e, Pen oPen)
@@ -2174,7 +2167,7 @@ namespace SuperSudoku
             this.toolStripStatusLabel1.Text = sb.ToString();
         }
 
-        private void Form1_ClientSizeChanged(object sender, EventArgs e)
+        private void Form_Sudoku_ClientSizeChanged(object sender, EventArgs e)
         {
             UpdateGridShape(this.dgvFront);
             UpdateGridShape(this.dgvSide);
@@ -2205,10 +2198,10 @@ namespace SuperSudoku
                 string sDesc;
                 Sudoku3DPuzzle.PuzzleFileType pft = Sudoku3DPuzzle.PuzzleFileType.s3d;
 
-                string[] sPTN = openFileDialog.FileName.Split('.');
-                if (sPTN.Length > 1)
+                string[] sTokens = openFileDialog.FileName.Split('.');
+                if (sTokens.Length > 1)
                 {
-                    switch (sPTN[sPTN.Length - 1].ToString().Trim().ToLower())
+                    switch (sTokens[sTokens.Length - 1].Trim().ToLower())
                     {
                         case "s3d":
                             pft = Sudoku3DPuzzle.PuzzleFileType.s3d;
