@@ -254,9 +254,7 @@ public class SudokuGroup
 
     public static byte[] CordsByGroupIndex_Custom(string sGroup, int iGroupIndex, byte iCellIndex)
     {
-        System.Data.DataTable dtCustomGroupCord = SudokuGroup.dtGroupCustomCords;
-
-        System.Data.DataRow[] drTemp = dtCustomGroupCord.Select("Letter = '" + sGroup + "'" + " AND GroupIndex = " + iGroupIndex + " AND CellIndex = " + iCellIndex);
+        System.Data.DataRow[] drTemp = dtGroupCustomCords.Select("Letter = '" + sGroup + "'" + " AND GroupIndex = " + iGroupIndex + " AND CellIndex = " + iCellIndex);
 
         // A missing or duplicated row gives coordinates (0,0,0) rather than an error.
         if (drTemp.Length != 1)

@@ -27,14 +27,14 @@ namespace JalmeLia
 
         public string GetStringValue(string valueName)
         {
-            Enum enumType;
+            Enum enumValue;
             string stringValue = null;
             try
             {
                 // An unknown name, or any parse or lookup failure, returns null instead of
                 // throwing.
-                enumType = (Enum)Enum.Parse(_enumType, valueName);
-                stringValue = GetStringValue(enumType);
+                enumValue = (Enum)Enum.Parse(_enumType, valueName);
+                stringValue = GetStringValue(enumValue);
             }
             catch (Exception) { }
 
